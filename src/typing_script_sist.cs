@@ -15,8 +15,7 @@ public class typing_script_sist : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Adds one letter per step to the Text on this object; the pause and sound happen only when a
-	/// clip is set.
+	/// Adds one letter per step to the Text on this object; the sound plays only when a clip is set.
 	/// </summary>
 	public virtual IEnumerator TypeText () {
 		char[] letters = mytext.ToCharArray();
@@ -25,8 +24,8 @@ public class typing_script_sist : MonoBehaviour {
 			((UnityEngine.UI.Text)GetComponent(typeof(UnityEngine.UI.Text))).text += letter;
 			if (sound) {
 				this.audio.PlayOneShot(sound);
-				yield return new WaitForSeconds(letterpause);
 			}
+			yield return new WaitForSeconds(letterpause);
 		}
 	}
 	

@@ -23,11 +23,10 @@ public class typing_script_story : MonoBehaviour {
 		for (int i = 0; i<letters.Length; ++i) {
 			var letter = letters[i];
 			((UnityEngine.UI.Text)GetComponent(typeof(UnityEngine.UI.Text))).text += letter;
-			// Without a clip nothing waits, so the passage appears in one frame.
 			if (sound) {
 				this.audio.PlayOneShot(sound);
-				yield return new WaitForSeconds(letterpause);
 			}
+			yield return new WaitForSeconds(letterpause);
 		}
 	}
 	

@@ -24,4 +24,20 @@ public class TypingTests {
 		Assert.EndsWith("go after her and save her.", text.text);
 		Assert.Equal(text.text.Length - 2, source.played.Count);
 	}
+
+	[Fact]
+	public void SistTypesOneLetterPerPauseWithoutAClip () {
+		var label = new GameObject();
+		var text = label.AddComponent<Text>();
+		var sist = label.AddComponent<typing_script_sist>();
+		sist.Start();
+		Assert.Equal("O", text.text);
+		sist.RunFrame(sist.letterpause / 2);
+		Assert.Equal("O", text.text);
+		sist.RunFrame(sist.letterpause / 2);
+		Assert.Equal("Oh", text.text);
+		for (int frame = 0; frame < 100; ++frame)
+			sist.RunFrame(sist.letterpause);
+		Assert.Equal("Oh my GOD!!! Brother !!! thank god you came for me , there are dead people outside", text.text);
+	}
 }
