@@ -20,8 +20,7 @@ public class typing_script_sist : MonoBehaviour {
 	public virtual IEnumerator TypeText () {
 		char[] letters = mytext.ToCharArray();
 		for (int i = 0; i<letters.Length; ++i) {
-			var letter = letters[i];
-			((UnityEngine.UI.Text)GetComponent(typeof(UnityEngine.UI.Text))).text += letter;
+			((UnityEngine.UI.Text)GetComponent(typeof(UnityEngine.UI.Text))).text += letters[i];
 			if (sound) {
 				this.audio.PlayOneShot(sound);
 			}
